@@ -5,9 +5,6 @@ namespace Character_Sheet_3._5_Project
     using System.Drawing;
     using System.Windows.Forms;
 
-    using FileOperations;
-    using CheckBoxSelectionGroup;
-
     public partial class FormMain : Form
     {
         /// <summary>

@@ -1,5 +1,3 @@
-using Character_Sheet_3._5_Project.Library;
-
 namespace Character_Sheet_3._5_Project
 {
     partial class FormMain
