@@ -39,7 +39,20 @@ namespace Character_Sheet_3._5_Project
                 tempMod[i] = AbilityModifier(Row(i) + Row(i + 6));
                 Box("textBox" + abilityNames[i] + "TempMod").Text = Convert.ToString(tempMod[i]);
             }
+            int con = tempMod[2], dex = tempMod[1], wis = tempMod[4];
+            textBoxFortScore.Text = Convert.ToString(Row(12) + Row(13) + Row(14) + con);
+            textBoxRefScore.Text = Convert.ToString(Row(15) + Row(16) + Row(17) + dex);
+            textBoxWillScore.Text = Convert.ToString(Row(18) + Row(19) + Row(20) + wis);
+            textBoxInitiativeScore.Text = Convert.ToString(dex + Row(21) + Row(22));
             UpdateHealth();
+
+            int level = Number(textBoxClass1Level.Text) + Number(textBoxClass2Level.Text) + Number(textBoxClass3Level.Text);
+            int ecl = level + Number(textBoxLevelAdjustment.Text);
+            textBoxLevel.Text = Convert.ToString(level);
+            textBoxECL.Text = Convert.ToString(ecl);
+            textBoxExperienceNext.Text = Convert.ToString(1000 * ecl * (ecl + 1) / 2);
+            textBoxExperienceThis.Text = Convert.ToString(1000 * ecl * (ecl - 1) / 2);
+            textBoxDateUpdated.Text = getDate();
         }
 
         /// <summary>

@@ -3,6 +3,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Character_Sheet_3._5_Project;
 
+// WinForms under Mono allows one UI thread at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CharacterSheet.Tests
 {
     /// <summary>
