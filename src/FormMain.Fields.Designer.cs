@@ -7,6 +7,19 @@ namespace Character_Sheet_3._5_Project
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private System.Windows.Forms.ToolTip toolTipMain;
         private System.Windows.Forms.CheckBox checkBoxAppraiseClass1;
         private System.Windows.Forms.CheckBox checkBoxAutohypnosisClass1;

@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Character_Sheet_3._5_Project;
 
@@ -15,27 +16,54 @@ namespace CharacterSheet.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        public readonly FormMain Form = new FormMain();
+        // Every form of every test lives on this one thread, as in the program: WinForms under Mono
+        // crashes when forms are used from the test runner's changing threads.
+        static readonly Control ui = StartUiThread();
+
+        public readonly FormMain Form;
 
         /// <summary>Shows the form, which runs its Load handler as the program does.</summary>
         public Sheet()
         {
-            Form.Show();
+            Form = OnUi(() => { FormMain form = new FormMain(); form.Show(); return form; });
+        }
+
+        static Control StartUiThread()
+        {
+            Control control = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            return control;
+        }
+
+        public static T OnUi<T>(Func<T> work)
+        {
+            return (T)ui.Invoke(work);
         }
 
         public object Call(string method, params object[] args)
         {
-            return typeof(FormMain).GetMethod(method, Any).Invoke(Form, args);
+            return OnUi(() => typeof(FormMain).GetMethod(method, Any).Invoke(Form, args));
         }
 
         public object Field(string name)
         {
-            return typeof(FormMain).GetField(name, Any).GetValue(Form);
+            return OnUi(() => typeof(FormMain).GetField(name, Any).GetValue(Form));
         }
 
         public void SetField(string name, object value)
         {
-            typeof(FormMain).GetField(name, Any).SetValue(Form, value);
+            OnUi(() => { typeof(FormMain).GetField(name, Any).SetValue(Form, value); return 0; });
         }
 
         public T Get<T>(string name) where T : Control
@@ -45,13 +73,13 @@ namespace CharacterSheet.Tests
 
         public string this[string box]
         {
-            get { return Get<TextBox>(box).Text; }
-            set { Get<TextBox>(box).Text = value; }
+            get { return OnUi(() => Get<TextBox>(box).Text); }
+            set { OnUi(() => Get<TextBox>(box).Text = value); }
         }
 
         public bool Checked(string box, bool value)
         {
-            return Get<CheckBox>(box).Checked = value;
+            return OnUi(() => Get<CheckBox>(box).Checked = value);
         }
 
         public string[,] Data
@@ -73,7 +101,9 @@ namespace CharacterSheet.Tests
         public void Dispose()
         {
             Call("deleteHDfile");
-            Form.Dispose();
+            // The fonts' finalizers call into the same native libraries as the UI thread: they run
+            // here, while that thread waits.
+            OnUi(() => { Form.Dispose(); GC.Collect(); GC.WaitForPendingFinalizers(); return 0; });
         }
     }
 }
