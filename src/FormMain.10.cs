@@ -266,7 +266,7 @@ namespace Character_Sheet_3._5_Project
             if (tabControlMain.SelectedTab.Text == "Combat") { tabPageCombat.Focus(); }
             else if (tabControlMain.SelectedTab.Text == "Gear/Items") { tabPageGearItems.Focus(); }
             else if (tabControlMain.SelectedTab.Text == "Magic/Psionics") { tabPageMagicPsionics.Focus(); }
-            else if (tabControlMain.SelectedTab.Text == "Skills/Abilities") { tabPageSkillsFeatures.Focus(); }
+            else if (tabControlMain.SelectedTab.Text == "Skills/Features") { tabPageSkillsFeatures.Focus(); }
             else if (tabControlMain.SelectedTab.Text == "Character Info") { tabPageCharacterInfo.Focus(); }
             breakdownbox_hide();
             UpdateAll();

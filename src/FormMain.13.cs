@@ -1120,7 +1120,15 @@ namespace Character_Sheet_3._5_Project
 
         private void buttonWeb_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://sheet-tools.example/");
+            try
+            {
+                System.Diagnostics.Process.Start("http://sheet-tools.example/");
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // Mono has no shell to open an address with; the desktop's URL opener does it.
+                System.Diagnostics.Process.Start("xdg-open", "http://sheet-tools.example/");
+            }
             focusSheet();
         }
 

@@ -66,7 +66,7 @@ namespace CharacterSheet.Tests
             OnUi(() => { typeof(FormMain).GetField(name, Any).SetValue(Form, value); return 0; });
         }
 
-        public T Get<T>(string name) where T : Control
+        public T Get<T>(string name) where T : class
         {
             return (T)Field(name);
         }
@@ -80,6 +80,38 @@ namespace CharacterSheet.Tests
         public bool Checked(string box, bool value)
         {
             return OnUi(() => Get<CheckBox>(box).Checked = value);
+        }
+
+        /// <summary>
+        /// Answers the next message box with this caption by clicking the named button, and tells
+        /// afterwards whether one was shown.
+        /// </summary>
+        public Func<bool> Answer(string caption, string button)
+        {
+            bool shown = false;
+            OnUi(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        foreach (Control control in form.Controls)
+                        {
+                            if (form.Text == caption && control is Button && control.Text == button)
+                            {
+                                timer.Dispose();
+                                shown = true;
+                                ((Button)control).PerformClick();
+                                return;
+                            }
+                        }
+                    }
+                };
+                timer.Start();
+                return 0;
+            });
+            return () => shown;
         }
 
         public string[,] Data
