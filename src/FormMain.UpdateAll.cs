@@ -229,8 +229,7 @@ namespace Character_Sheet_3._5_Project
                 speeds[l] = total + (checkBoxFastMovement.Checked && slowest < 2 ? 10 : 0);
                 if (slowest > 0 && !checkBoxDwarvenMovement.Checked) { speeds[l] -= speeds[l] / 15 * 5; }
             }
-            int multiplier = 4;
-            int.TryParse(new string(Array.FindAll(textBoxRunMult.Text.ToCharArray(), char.IsDigit)), out multiplier);
+            int multiplier = Number(new string(Array.FindAll(textBoxRunMult.Text.ToCharArray(), char.IsDigit)));
             if (multiplier == 0) { multiplier = 4; }
             if (armor == 2) { multiplier = 3; }
             textBoxLightSpeed.Text = Convert.ToString(speeds[0]);

@@ -61,11 +61,6 @@ namespace CharacterSheet.Tests
             return OnUi(() => typeof(FormMain).GetField(name, Any).GetValue(Form));
         }
 
-        public void SetField(string name, object value)
-        {
-            OnUi(() => { typeof(FormMain).GetField(name, Any).SetValue(Form, value); return 0; });
-        }
-
         public T Get<T>(string name) where T : class
         {
             return (T)Field(name);
@@ -119,7 +114,7 @@ namespace CharacterSheet.Tests
             get { return (string[,])Field("data"); }
         }
 
-        /// <summary>Sets the first value of breakdown row n and recalculates.</summary>
+        /// <summary>Sets the first value of breakdown row n.</summary>
         public void Row(int n, int value)
         {
             Data[n, 0] = value.ToString();
