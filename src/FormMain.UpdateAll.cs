@@ -81,7 +81,7 @@ namespace Character_Sheet_3._5_Project
             if (load == 1) { dexToAC = Math.Min(dexToAC, 3); }
             if (load >= 2) { dexToAC = Math.Min(dexToAC, 1); }
 
-            int size = SizeIndex();
+            int size = SizeIndex(false);
             int sizeModifier = new[] { 8, 4, 2, 1, 0, -1, -2, -4, -8 }[size];
             int natural = Number(textBoxACNatural.Text), dodge = Number(textBoxACDodge.Text);
             int withShield = 10 + armor + shield + dexToAC + sizeModifier + natural + Number(textBoxACDeflection.Text) + dodge + Row(32) + Row(33);
@@ -93,7 +93,7 @@ namespace Character_Sheet_3._5_Project
 
             int bab = Row(34);
             textBoxBAB.Text = Convert.ToString(bab);
-            int grappleSize = new[] { -16, -12, -8, -4, 0, 4, 8, 12, 16 }[Math.Min(size + (checkBoxPowerfulBuild.Checked ? 1 : 0), 8)];
+            int grappleSize = new[] { -16, -12, -8, -4, 0, 4, 8, 12, 16 }[SizeIndex(true)];
             int melee = tempMod[0] + sizeModifier + Row(35) + Row(36);
             int finesse = tempMod[1] + sizeModifier + Row(35) + Row(36);
             int ranged = tempMod[1] + sizeModifier + Row(37) + Row(38);
@@ -195,7 +195,7 @@ namespace Character_Sheet_3._5_Project
             int strength = Math.Max(Row(0) + Row(6), 0), tens = 0;
             while (strength - 10 * tens > 29) { tens++; }
             decimal heavy = heavyLoads[strength - 10 * tens] * (decimal)Math.Pow(4, tens);
-            int size = Math.Min(SizeIndex() + (checkBoxPowerfulBuild.Checked ? 1 : 0), 8);
+            int size = SizeIndex(true);
             decimal factor = checkBoxQuadruped.Checked
                 ? new[] { 0.25m, 0.5m, 0.75m, 1m, 1.5m, 3m, 6m, 12m, 24m }[size]
                 : new[] { 0.125m, 0.25m, 0.5m, 0.75m, 1m, 2m, 4m, 8m, 16m }[size];
@@ -303,12 +303,14 @@ namespace Character_Sheet_3._5_Project
         }
 
         /// <summary>
-        /// The size from the first letter of textBoxSize: 0 Fine to 8 Colossal, Medium (4) otherwise.
+        /// The size from the first letter of textBoxSize: 0 Fine to 8 Colossal, Medium (4) otherwise;
+        /// where Powerful Build counts, one size larger with it.
         /// </summary>
-        private int SizeIndex()
+        private int SizeIndex(bool powerfulBuildCounts)
         {
             int index = textBoxSize.Text == "" ? -1 : "FDTSMLHGC".IndexOf(char.ToUpper(textBoxSize.Text[0]));
-            return index < 0 ? 4 : index;
+            index = index < 0 ? 4 : index;
+            return Math.Min(index + (powerfulBuildCounts && checkBoxPowerfulBuild.Checked ? 1 : 0), 8);
         }
 
         /// <summary>
