@@ -1187,23 +1187,23 @@ namespace Character_Sheet_3._5_Project
             try
             {
                 System.IO.Stream stream;
-                System.IO.StreamWriter reader;
+                System.IO.StreamWriter writer;
                 // OpenWrite does not truncate, so shorter content leaves the tail of older, longer
                 // content in the file. Only the first five lines are read back.
                 stream = System.IO.File.OpenWrite(HDfileName);
-                reader = new System.IO.StreamWriter(stream);
+                writer = new System.IO.StreamWriter(stream);
 
                 #region logic(name,health)
                 //String Set
-                reader.WriteLine(textBoxCharacterName.Text);
+                writer.WriteLine(textBoxCharacterName.Text);
                 //int Set
-                reader.WriteLine(textBoxHPMax.Text);
-                reader.WriteLine(textBoxHPTempMax.Text);
-                reader.WriteLine(textBoxHPCurrent.Text);
-                reader.WriteLine(textBoxHPNonlethal.Text);
+                writer.WriteLine(textBoxHPMax.Text);
+                writer.WriteLine(textBoxHPTempMax.Text);
+                writer.WriteLine(textBoxHPCurrent.Text);
+                writer.WriteLine(textBoxHPNonlethal.Text);
                 #endregion
 
-                reader.Close();
+                writer.Close();
                 stream.Close();
 
                 // Records this instance's own write time, so the timer does not reload the file it
