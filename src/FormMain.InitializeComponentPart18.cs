@@ -6,7 +6,7 @@ namespace Character_Sheet_3._5_Project
 {
     public partial class FormMain : Form
     {
-        #region Magic_Componenets_1_L0
+        #region Magic_Components
         /// <summary>
         /// Odd spell-level rows are grey, even ones white; computed fields stay read-only.
         /// </summary>

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 namespace Character_Sheet_3._5_Project {
     public partial class FormMain {
    
-        #region partCode_InitializeComponent(p.8/12)
+        #region partCode_InitializeComponent(Part 8)
         /// <summary>
-        /// p.8/12 of InitializeComponent().
+        /// Part 8 of InitializeComponent().
         /// 
         /// Defines names, palces, order, init values, and event handler.
         /// </summary>
@@ -1081,6 +1081,6 @@ namespace Character_Sheet_3._5_Project {
             this.textBoxWeapon4Attack2.TabStop = false;
             this.textBoxWeapon4Attack2.TextAlign = HorizontalAlignment.Center;
         }
-        #endregion // End of partCode_InitializeComponent(p.8/12)
+        #endregion // End of partCode_InitializeComponent(Part 8)
     }
 }
